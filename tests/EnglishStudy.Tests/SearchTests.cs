@@ -105,21 +105,14 @@ namespace EnglishStudy.Tests
         }
 
         [Fact]
-        public void CategoriesAreTheDistinctTypesOfTheListInOrder()
+        public void CategoriesAreTheDistinctTypesOfTheListInOrderAndOnlyStartIsEnabled()
         {
             Open("examSearch1", 6);
-            List<string> types = new List<string>();
-            foreach (DataMode mode in new DataInfoSet4().InitInfo())
-            {
-                if (!types.Contains(mode.webTyle))
-                {
-                    types.Add(mode.webTyle);
-                }
-            }
-            Assert.Equal(types, Ui.Find<CheckBoxComboBox>(panel, "checkBoxComboBox1").CheckBoxItems.Select(item => item.Text));
+            Assert.Equal(new[] { "托福英语", "专业八级", "BEC英语", "英语六级", "专业四级", "英语四级", "雅思英语", "高考英语", "考研英语", "GRE英语", "PETS英语", "职称英语", "GMAT英语" },
+                Ui.Find<CheckBoxComboBox>(panel, "checkBoxComboBox1").CheckBoxItems.Select(item => item.Text));
+            Assert.True(Ui.Find<Button>(panel, "btn_start").Enabled);
             Assert.False(Ui.Find<Button>(panel, "btn_pause").Enabled);
             Assert.False(Ui.Find<Button>(panel, "btn_stop").Enabled);
-            Assert.True(Ui.Find<Button>(panel, "btn_start").Enabled);
         }
 
         [Fact]
