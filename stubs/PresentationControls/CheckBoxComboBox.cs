@@ -18,7 +18,8 @@ namespace PresentationControls
         }
 
         /// <summary>
-        /// One check box for each entry of Items, in the same order, carrying its text.
+        /// One check box for each entry of Items, in the same order, carrying its text; made when
+        /// first asked for, as the program only adds items.
         /// </summary>
         public List<CheckBox> CheckBoxItems
         {
@@ -26,12 +27,9 @@ namespace PresentationControls
             {
                 while (checkBoxItems.Count < Items.Count)
                 {
-                    checkBoxItems.Add(new CheckBox());
-                }
-                checkBoxItems.RemoveRange(Items.Count, checkBoxItems.Count - Items.Count);
-                for (int i = 0; i < Items.Count; i++)
-                {
-                    checkBoxItems[i].Text = Items[i].ToString();
+                    CheckBox item = new CheckBox();
+                    item.Text = Items[checkBoxItems.Count].ToString();
+                    checkBoxItems.Add(item);
                 }
                 return checkBoxItems;
             }

@@ -56,10 +56,11 @@ class SiteServer
             {
                 file += "index.html";
             }
-            byte[] body = File.Exists(file) ? File.ReadAllBytes(file) : Encoding.UTF8.GetBytes("<html><body>404 Not Found</body></html>");
-            string head = (File.Exists(file) ? "HTTP/1.1 200 OK" : "HTTP/1.1 404 Not Found") + "\r\nContent-Type: text/html; charset=utf-8\r\nContent-Length: "
+            bool found = File.Exists(file);
+            byte[] body = found ? File.ReadAllBytes(file) : Encoding.UTF8.GetBytes("<html><body>404 Not Found</body></html>");
+            string head = (found ? "HTTP/1.1 200 OK" : "HTTP/1.1 404 Not Found") + "\r\nContent-Type: text/html; charset=utf-8\r\nContent-Length: "
                 + body.Length + "\r\nConnection: close\r\n\r\n";
-            Console.WriteLine(request[0] + " " + uri + " " + (File.Exists(file) ? 200 : 404));
+            Console.WriteLine(request[0] + " " + uri + " " + (found ? 200 : 404));
             byte[] headBytes = Encoding.ASCII.GetBytes(head);
             stream.Write(headBytes, 0, headBytes.Length);
             stream.Write(body, 0, body.Length);
