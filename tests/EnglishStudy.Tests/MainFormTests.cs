@@ -122,6 +122,21 @@ namespace EnglishStudy.Tests
         }
 
         [Fact]
+        public void ShopAndHomePageItemsOpenTheirPagesInTheDefaultBrowser()
+        {
+            string log = Path.Combine(Path.GetTempPath(), "xdg-open.log");
+            File.Delete(log);
+            LRS_MainForm form = Ui.ShowMainForm();
+            MenuItem(form, "购买", 0).PerformClick();
+            MenuItem(form, "帮助", 0).PerformClick();
+            Assert.False(form.IsDisposed);
+            Assert.True(Ui.WaitFor(() => File.Exists(log) && File.ReadAllLines(log).Length == 2));
+            Assert.Contains("xdg-open: http://www.sharebank.com.cn/soft/soft_view.php?id=38010", File.ReadAllLines(log));
+            Assert.Contains("xdg-open: http://english-rts.example/EnglishRTS.aspx", File.ReadAllLines(log));
+            form.Close();
+        }
+
+        [Fact]
         public void RegisterWritesKeyFileAsTheStartCheckReadsIt()
         {
             LRS_MainForm form = Ui.ShowMainForm();
