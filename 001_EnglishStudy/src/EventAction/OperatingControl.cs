@@ -81,11 +81,11 @@ namespace EnglishStudy.EventAction
         {
             if (b)
             {
-                _ExeControl1.BackColor = _control.BackColor = Color.FromArgb(135, 167, 244);
+                _control.BackColor = Color.FromArgb(135, 167, 244);
             }
             else
             {
-                _ExeControl2.BackColor = _control.BackColor = SystemColors.ButtonShadow;
+                _control.BackColor = SystemColors.ButtonShadow;
             }
         }
     }
