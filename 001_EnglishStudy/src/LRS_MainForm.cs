@@ -72,7 +72,7 @@ namespace EnglishStudy
         private PictureBox pic_6;
         private Panel Info_pan_6;
         private examSearch examSearch1;
-        private ToolStripMenuItem zhToolStripMenuItem;
+        private ToolStripMenuItem 注册ToolStripMenuItem;
         public LRS_MainForm()
         {
             InitializeComponent();
@@ -96,7 +96,7 @@ namespace EnglishStudy
             this.退出EToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.购买BToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.点击进入中国共享软件购买ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.zhToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.注册ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.帮助HToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.忆婷工作室主网站ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.关于ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -171,7 +171,7 @@ namespace EnglishStudy
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.文件ToolStripMenuItem,
             this.购买BToolStripMenuItem,
-            this.zhToolStripMenuItem,
+            this.注册ToolStripMenuItem,
             this.帮助HToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -211,12 +211,12 @@ namespace EnglishStudy
             this.点击进入中国共享软件购买ToolStripMenuItem.Text = "点击进入中国共享软件购买";
             this.点击进入中国共享软件购买ToolStripMenuItem.Click += new System.EventHandler(this.点击进入中国共享软件购买ToolStripMenuItem_Click);
             // 
-            // zhToolStripMenuItem
+            // 注册ToolStripMenuItem
             // 
-            this.zhToolStripMenuItem.Name = "zhToolStripMenuItem";
-            this.zhToolStripMenuItem.Size = new System.Drawing.Size(41, 20);
-            this.zhToolStripMenuItem.Text = "注册";
-            this.zhToolStripMenuItem.Click += new System.EventHandler(this.zhToolStripMenuItem_Click);
+            this.注册ToolStripMenuItem.Name = "注册ToolStripMenuItem";
+            this.注册ToolStripMenuItem.Size = new System.Drawing.Size(41, 20);
+            this.注册ToolStripMenuItem.Text = "注册";
+            this.注册ToolStripMenuItem.Click += new System.EventHandler(this.注册ToolStripMenuItem_Click);
             // 
             // 帮助HToolStripMenuItem
             // 
@@ -850,7 +850,7 @@ namespace EnglishStudy
             my.Start();
         }
 
-        private void zhToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 注册ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Opens the same registration dialog as the handler above.
             LoginInfo login = new LoginInfo();
